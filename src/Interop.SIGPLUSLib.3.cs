@@ -1,0 +1,67 @@
+namespace SIGPLUSLib {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Security.Permissions;
+    
+    
+    /// <summary>
+    /// These handlers take no arguments, so a handler must query the control for point or state
+    /// data itself.
+    /// </summary>
+    [TypeLibTypeAttribute(((short)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DSigPlusEvents_TabletTimerEventEventHandler();
+    
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(((short)(16)))]
+    public delegate void _DSigPlusEvents_PenDownEventHandler();
+    
+    [TypeLibTypeAttribute(((short)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DSigPlusEvents_PenUpEventHandler();
+    
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(((short)(16)))]
+    public delegate void _DSigPlusEvents_ClickedEventHandler();
+    
+    [TypeLibTypeAttribute(((short)(16)))]
+    [ComVisibleAttribute(false)]
+    public delegate void _DSigPlusEvents_PenPointEventHandler();
+    
+    /// <summary>
+    /// Source (outgoing) event interface of the pad control. InterfaceType 2 is
+    /// InterfaceIsIDispatch, so events arrive by dispatch ID, not vtable slot; the DispIds below
+    /// must match the type library, while member order does not matter.
+    /// </summary>
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [ComImportAttribute()]
+    [GuidAttribute("69A40DA2-4D42-11D0-86B0-0000C025864A")]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface _DSigPlusEvents {
+
+        /// <summary>
+        /// PreserveSig with InternalCall means the runtime supplies the call; the body is never
+        /// written in managed code.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispIdAttribute(1)]
+        void TabletTimerEvent();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispIdAttribute(2)]
+        void PenDown();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispIdAttribute(3)]
+        void PenUp();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispIdAttribute(4)]
+        void Clicked();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispIdAttribute(5)]
+        void PenPoint();
+    }
+}
