@@ -479,4 +479,15 @@ namespace SIGPLUSLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void AboutBox();
     }
+    
+    /// <summary>
+    /// Coclass interface that callers create; it carries _DSigPlus's Guid because a wrapper made
+    /// over a control asks it for every ComImport interface of SigPlusClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("69A40DA1-4D42-11D0-86B0-0000C025864A")]
+    [CoClass(typeof(SigPlusClass))]
+    public interface SigPlus : _DSigPlus, _DSigPlusEvents_Event
+    {
+    }
 }

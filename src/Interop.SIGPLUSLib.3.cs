@@ -9,23 +9,18 @@ namespace SIGPLUSLib {
     /// These handlers take no arguments, so a handler must query the control for point or state
     /// data itself.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DSigPlusEvents_TabletTimerEventEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _DSigPlusEvents_PenDownEventHandler();
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DSigPlusEvents_PenUpEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void _DSigPlusEvents_ClickedEventHandler();
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void _DSigPlusEvents_PenPointEventHandler();
     
@@ -63,5 +58,24 @@ namespace SIGPLUSLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispIdAttribute(5)]
         void PenPoint();
+    }
+    
+    /// <summary>
+    /// .NET view of _DSigPlusEvents: the runtime hands each add and remove to the event provider
+    /// named here.
+    /// </summary>
+    [ComEventInterfaceAttribute(typeof(_DSigPlusEvents), typeof(_DSigPlusEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _DSigPlusEvents_Event {
+        
+        event _DSigPlusEvents_TabletTimerEventEventHandler TabletTimerEvent;
+        
+        event _DSigPlusEvents_PenDownEventHandler PenDown;
+        
+        event _DSigPlusEvents_PenUpEventHandler PenUp;
+        
+        event _DSigPlusEvents_ClickedEventHandler Clicked;
+        
+        event _DSigPlusEvents_PenPointEventHandler PenPoint;
     }
 }

@@ -538,5 +538,15 @@ namespace SIGPLUSLib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DSigPlusEvents_TabletTimerEventEventHandler TabletTimerEvent;
+        
+        public virtual extern event _DSigPlusEvents_PenDownEventHandler PenDown;
+        
+        public virtual extern event _DSigPlusEvents_PenUpEventHandler PenUp;
+        
+        public virtual extern event _DSigPlusEvents_ClickedEventHandler Clicked;
+        
+        public virtual extern event _DSigPlusEvents_PenPointEventHandler PenPoint;
     }
 }

@@ -350,5 +350,30 @@ namespace SIGPLUSLib {
         public void Dispose() {
             GC.SuppressFinalize(this);
         }
+        
+        event _DSigPlusEvents_PenPointEventHandler _DSigPlusEvents_Event.PenPoint {
+            add { this.add_PenPoint(value); }
+            remove { this.remove_PenPoint(value); }
+        }
+        
+        event _DSigPlusEvents_ClickedEventHandler _DSigPlusEvents_Event.Clicked {
+            add { this.add_Clicked(value); }
+            remove { this.remove_Clicked(value); }
+        }
+        
+        event _DSigPlusEvents_PenUpEventHandler _DSigPlusEvents_Event.PenUp {
+            add { this.add_PenUp(value); }
+            remove { this.remove_PenUp(value); }
+        }
+        
+        event _DSigPlusEvents_PenDownEventHandler _DSigPlusEvents_Event.PenDown {
+            add { this.add_PenDown(value); }
+            remove { this.remove_PenDown(value); }
+        }
+        
+        event _DSigPlusEvents_TabletTimerEventEventHandler _DSigPlusEvents_Event.TabletTimerEvent {
+            add { this.add_TabletTimerEvent(value); }
+            remove { this.remove_TabletTimerEvent(value); }
+        }
     }
 }
