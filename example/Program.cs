@@ -4,8 +4,8 @@ namespace SigPlusExample {
     using SIGPLUSLib;
     
     /// <summary>
-    /// Plays the strokes given on the pad, reads them back through SigPlus, then exports, clears
-    /// and imports the signature. Usage: SigPlusExample.exe FILE "x,y x,y ..." ...
+    /// Plays the strokes given on the pad, showing its pen events, reads them back through
+    /// SigPlus, then exports, clears and imports the signature. Usage: SigPlusExample.exe FILE "x,y x,y ..." ...
     /// </summary>
     public static class Program {
         
@@ -17,6 +17,14 @@ namespace SigPlusExample {
             Stubs.SigPlusControl control = new Stubs.SigPlusControl();
             SigPlus sigPlus = control.Activate();
             sigPlus.EnableTabletCapture();
+            _DSigPlusEvents_Event events = control.Events;
+            int points = 0;
+            _DSigPlusEvents_PenDownEventHandler penDown = () => Console.WriteLine("pen down");
+            _DSigPlusEvents_PenPointEventHandler penPoint = () => points++;
+            _DSigPlusEvents_PenUpEventHandler penUp = () => Console.WriteLine("pen up: " + points + " points so far, strokes: " + sigPlus.GetNumberOfStrokes());
+            events.PenDown += penDown;
+            events.PenPoint += penPoint;
+            events.PenUp += penUp;
             foreach (string stroke in args.Skip(1)) {
                 control.PlayStroke(stroke.Split(' ').Select(p => p.Split(',').Select(short.Parse).ToArray()).ToArray());
             }
@@ -33,6 +41,9 @@ namespace SigPlusExample {
             Console.WriteLine("strokes after clear: " + sigPlus.GetNumberOfStrokes());
             Console.WriteLine("import: " + sigPlus.ImportSigFile(args[0]));
             Console.WriteLine("strokes after import: " + sigPlus.GetNumberOfStrokes());
+            events.PenDown -= penDown;
+            events.PenPoint -= penPoint;
+            events.PenUp -= penUp;
             return 0;
         }
     }

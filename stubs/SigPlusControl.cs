@@ -1,6 +1,7 @@
 // Stand-in for the signature-pad COM control and its pad, which this machine lacks; no part of
-// the library. It keeps the strokes played on the pad, and Activate() does what COM activation
-// does on Windows: it returns the library's SigPlusClass wrapper over this control.
+// the library. It keeps the strokes played on the pad and raises the pad's events on its
+// connection point. Activate() and Events do what COM activation and the .NET runtime do on
+// Windows: the library's SigPlusClass wrapper over this control, and its event provider.
 namespace Stubs {
     using System.Collections.Generic;
     using System.Linq;
@@ -9,25 +10,70 @@ namespace Stubs {
     
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class SigPlusControl : _DSigPlus {
+    public class SigPlusControl : _DSigPlus, UCOMIConnectionPointContainer {
         
         private List<List<short[]>> strokes = new List<List<short[]>>();
         
         private bool capture;
+        
+        private SigPlusConnectionPoint point = new SigPlusConnectionPoint();
+        
+        private _DSigPlusEvents_Event events;
         
         public SigPlus Activate() {
             return ((SigPlus)(Marshal.GetTypedObjectForIUnknown(Marshal.GetIUnknownForObject(this), typeof(SigPlusClass))));
         }
         
         /// <summary>
-        /// The pad's side: a pen stroke of x,y points, kept only while capture is enabled.
+        /// The runtime's part: the provider that _DSigPlusEvents_Event's ComEventInterface names,
+        /// created once over this control.
+        /// </summary>
+        public _DSigPlusEvents_Event Events {
+            get {
+                if ((this.events == null)) {
+                    ComEventInterfaceAttribute binding = ((ComEventInterfaceAttribute)(System.Attribute.GetCustomAttribute(typeof(_DSigPlusEvents_Event), typeof(ComEventInterfaceAttribute))));
+                    this.events = ((_DSigPlusEvents_Event)(System.Activator.CreateInstance(binding.EventProvider, new object[] { this })));
+                }
+                return this.events;
+            }
+        }
+        
+        public void FindConnectionPoint(ref System.Guid riid, out UCOMIConnectionPoint ppCP) {
+            if ((riid != typeof(_DSigPlusEvents).GUID)) {
+                throw new COMException("CONNECT_E_NOCONNECTION", unchecked((int)(0x80040200)));
+            }
+            ppCP = ((UCOMIConnectionPoint)(Marshal.GetTypedObjectForIUnknown(Marshal.GetIUnknownForObject(this.point), typeof(ComConnectionPoint))));
+        }
+        
+        public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum) { ppEnum = null; }
+        
+        /// <summary>
+        /// The pad's side: a pen stroke of x,y points, kept only while capture is enabled, raises
+        /// PenDown, PenPoint for each point, then PenUp.
         /// </summary>
         public void PlayStroke(params short[][] points) {
             if (!this.capture) {
                 return;
             }
-            this.strokes.Add(new List<short[]>(points));
+            List<short[]> stroke = new List<short[]>();
+            this.strokes.Add(stroke);
+            this.point.Raise(sink => sink.PenDown());
+            foreach (short[] p in points) {
+                stroke.Add(p);
+                this.point.Raise(sink => sink.PenPoint());
+            }
+            this.point.Raise(sink => sink.PenUp());
         }
+        
+        /// <summary>
+        /// A tap on the pad.
+        /// </summary>
+        public void Tap() { this.point.Raise(sink => sink.Clicked()); }
+        
+        /// <summary>
+        /// The pad's timer.
+        /// </summary>
+        public void TimerTick() { this.point.Raise(sink => sink.TabletTimerEvent()); }
         
         public void EnableTabletCapture() { this.capture = true; }
         
