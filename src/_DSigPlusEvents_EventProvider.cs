@@ -348,6 +348,22 @@ namespace SIGPLUSLib {
         }
         
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                // Every helper still advised is unadvised and the connection point released, as the
+                // last removal does.
+                if ((this.m_ConnectionPoint != null)) {
+                    for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1)) {
+                        this.m_ConnectionPoint.Unadvise(((_DSigPlusEvents_SinkHelper)(this.m_aEventSinkHelpers[i])).m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         

@@ -77,5 +77,15 @@ namespace SIGPLUSLib.Tests {
             this.control.TimerTick();
             Assert.Equal(new[] { "tick", "tick", "tick" }, this.raised);
         }
+        
+        [Fact]
+        public void DisposingTheProviderDisconnectsEveryHandler() {
+            this.control.Events.PenDown += () => this.raised.Add("PenDown");
+            this.control.Events.Clicked += () => this.raised.Add("Clicked");
+            ((System.IDisposable)(this.control.Events)).Dispose();
+            this.PlayOnePointStroke();
+            this.control.Tap();
+            Assert.Empty(this.raised);
+        }
     }
 }
