@@ -25,14 +25,14 @@ namespace SIGPLUSLib {
     public delegate void _DSigPlusEvents_PenPointEventHandler();
     
     /// <summary>
-    /// Source (outgoing) event interface of the pad control. InterfaceType 2 is
-    /// InterfaceIsIDispatch, so events arrive by dispatch ID, not vtable slot; the DispIds below
-    /// must match the type library, while member order does not matter.
+    /// Source (outgoing) event interface of the pad control. It is InterfaceIsIDispatch, so events
+    /// arrive by dispatch ID, not vtable slot; the DispIds below must match the type library,
+    /// while member order does not matter.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [ComImportAttribute()]
     [GuidAttribute("69A40DA2-4D42-11D0-86B0-0000C025864A")]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DSigPlusEvents {
 
         /// <summary>
