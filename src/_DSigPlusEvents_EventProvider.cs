@@ -17,28 +17,10 @@ namespace SIGPLUSLib {
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
             // IID of the outgoing event interface passed to FindConnectionPoint; it has to match
             // the interface the sink helper implements, or Advise cannot deliver events.
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                        162,
-                        13,
-                        164,
-                        105,
-                        66,
-                        77,
-                        208,
-                        17,
-                        134,
-                        176,
-                        0,
-                        0,
-                        192,
-                        37,
-                        134,
-                        74});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
+            System.Guid tempGuid = typeof(_DSigPlusEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out this.m_ConnectionPoint);
             // Init also starts an empty helper list, so the list and the connection point are
             // created and cleared together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -55,12 +37,10 @@ namespace SIGPLUSLib {
                     this.Init();
                 }
                 _DSigPlusEvents_SinkHelper tempSinkHelper = new _DSigPlusEvents_SinkHelper();
-                int tempCookie = 0;
                 // Advise comes before the helper is stored, so if it throws, the list holds only
                 // helpers that are actually advised. An event raised before the delegate is set
                 // meets the null check in the helper and is dropped.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_PenPointDelegate = handler;
                 // Adding the same handler twice creates two helpers and two registrations, and
                 // each removal takes away one of them.
@@ -125,9 +105,7 @@ namespace SIGPLUSLib {
                     this.Init();
                 }
                 _DSigPlusEvents_SinkHelper tempSinkHelper = new _DSigPlusEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ClickedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -181,9 +159,7 @@ namespace SIGPLUSLib {
                     this.Init();
                 }
                 _DSigPlusEvents_SinkHelper tempSinkHelper = new _DSigPlusEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_PenUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -237,9 +213,7 @@ namespace SIGPLUSLib {
                     this.Init();
                 }
                 _DSigPlusEvents_SinkHelper tempSinkHelper = new _DSigPlusEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_PenDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -293,9 +267,7 @@ namespace SIGPLUSLib {
                     this.Init();
                 }
                 _DSigPlusEvents_SinkHelper tempSinkHelper = new _DSigPlusEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
-                tempSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_TabletTimerEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
